@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class GuardarModoJuego : MonoBehaviour {
+
+	public int NumeroModo;
+
+	void OnMouseDown(){
+		PlayerPrefs.SetInt ("ModoJuego", NumeroModo);
+		print ("GuardeModo: "+NumeroModo);
+	}
+}

@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class PuntosControl : MonoBehaviour {
+
+	public GameObject PuntoControl;
+
+	void OnTriggerEnter () {
+		PuntoControl.SetActive(true);
+	}
+	
+}

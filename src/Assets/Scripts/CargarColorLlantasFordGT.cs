@@ -1,0 +1,117 @@
+using UnityEngine;
+
+public class CargarColorLlantasFordGT : MonoBehaviour
+{
+    public GameObject PersonajeGlow;
+    public Material ColorGlow1;
+    public Material ColorGlow2;
+    public Material ColorGlow3;
+    public Material ColorGlow4;
+    public Material ColorGlow5;
+    public Material ColorGlow6;
+    public Material ColorGlow7;
+    public Material ColorGlow8;
+    public Material ColorGlow9;
+    public Material ColorGlow10;
+    public Material ColorGlow11;
+    public Material ColorGlow12;
+    public Material ColorGlow13;
+    public Material ColorGlow14;
+    public Material ColorGlow15;
+    public Material ColorGlow16;
+    public Material ColorGlow17;
+    public Material ColorGlow18;
+    public Material ColorGlow19;
+    public Material ColorGlow20;
+
+    // Use this for initialization
+    void Start()
+    {
+        print("ColorLlantasFordGT: " + PlayerPrefs.GetInt("ColorLlantasFordGT"));
+
+        if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 1)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow1;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 2)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow2;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 3)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow3;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 4)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow4;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 5)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow5;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 6)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow6;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 7)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow7;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 8)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow8;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 9)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow9;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 10)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow10;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 11)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow11;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 12)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow12;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 13)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow13;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 14)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow14;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 15)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow15;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 16)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow16;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 17)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow17;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 18)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow18;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 19)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow19;
+        }
+        else if (PlayerPrefs.GetInt("ColorLlantasFordGT") == 20)
+        {
+            PersonajeGlow.GetComponent<Renderer>().material = ColorGlow20;
+        }
+
+        
+    }
+
+
+}

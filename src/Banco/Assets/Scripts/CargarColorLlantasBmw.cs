@@ -1,0 +1,113 @@
+using UnityEngine;
+
+public class CargarColorLlantasBmw : MonoBehaviour 
+{
+
+	public GameObject PersonajeGlow;
+
+	public Material ColorGlow1;
+	public Material ColorGlow2;
+	public Material ColorGlow3;
+	public Material ColorGlow4;
+	public Material ColorGlow5;
+	public Material ColorGlow6;
+	public Material ColorGlow7;
+	public Material ColorGlow8;
+	public Material ColorGlow9;
+	public Material ColorGlow10;
+	public Material ColorGlow11;
+	public Material ColorGlow12;
+	public Material ColorGlow13;
+	public Material ColorGlow14;
+	public Material ColorGlow15;
+	public Material ColorGlow16;
+	public Material ColorGlow17;
+	public Material ColorGlow18;
+	public Material ColorGlow19;
+	public Material ColorGlow20;
+
+	void Start () 		//Script para al inicio del juego tener el color que habiamos guardado en eses momento
+	{
+		print ("ColorLlantasBmw: " + PlayerPrefs.GetInt ("ColorLlantasBmw"));
+		if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 1)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow1;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 2)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow2;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 3)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow3;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 4)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow4;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 5)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow5;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 6)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow6;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 7)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow7;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 8)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow8;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 9)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow9;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 10)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow10;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 11)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow11;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 12)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow12;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 13)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow13;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 14)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow14;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 15)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow15;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 16)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow16;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 17)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow17;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 18)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow18;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 19)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow19;
+		}
+		else if (PlayerPrefs.GetInt ("ColorLlantasBmw") == 20)
+		{
+			PersonajeGlow.GetComponent<Renderer> ().material = ColorGlow20;
+		}
+	}
+}

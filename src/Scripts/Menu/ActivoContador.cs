@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class ActivoContador : MonoBehaviour {
+
+	public GameObject Activo;
+
+	void OnTriggerEnter(){
+
+		Activo.SetActive (true);
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GraficosAltos : MonoBehaviour {
+
+	void OnMouseDown(){
+
+		QualitySettings.currentLevel = QualityLevel.Beautiful;
+		
+	}
+}

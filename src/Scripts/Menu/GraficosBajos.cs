@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GraficosBajos : MonoBehaviour {
+
+	void OnMouseDown(){
+
+		QualitySettings.currentLevel = QualityLevel.Simple;
+		
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GraficosMedios : MonoBehaviour {
+
+	void OnMouseDown(){
+		
+		QualitySettings.currentLevel = QualityLevel.Good;
+		
+	}
+}

@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class GraficosMuyAltos : MonoBehaviour {
+
+	void OnMouseDown(){
+
+		QualitySettings.currentLevel = QualityLevel.Fantastic;
+		
+	}
+}
