@@ -2,5 +2,6 @@ using UnityEngine;
 
 public class NoDestruyo : MonoBehaviour {
     void Start () {
+        DontDestroyOnLoad (gameObject);
     }
 }
