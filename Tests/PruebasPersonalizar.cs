@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Xunit;
@@ -49,5 +51,18 @@ public class PruebasPersonalizar : Pruebas {
 		CargarColorCarroceriaSubaru cargar = Crear<CargarColorCarroceriaSubaru> ();
 		Enviar (cargar, "Start");
 		Assert.Same (cargar.ColorNormal20, MaterialDe (cargar.Personaje));
+	}
+
+	// El motor encuentra el script de un archivo por su nombre, con mayúsculas y minúsculas
+	[Fact]
+	public void CadaScriptSeEncuentraPorElNombreDeSuArchivo () {
+		string carpeta = AppContext.BaseDirectory;
+		while (!File.Exists (Path.Combine (carpeta, "src", "Assembly-CSharp.csproj"))) {
+			carpeta = Path.GetDirectoryName (carpeta);
+		}
+		string src = Path.Combine (carpeta, "src");
+		string[] archivos = Directory.GetFiles (src, "*.cs", SearchOption.AllDirectories)
+			.Where (a => !a.StartsWith (Path.Combine (src, "obj")) && !a.StartsWith (Path.Combine (src, "bin"))).ToArray ();
+		Assert.All (archivos, a => Assert.NotNull (typeof(MonoBehaviour).Assembly.GetType (Path.GetFileNameWithoutExtension (a))));
 	}
 }

@@ -1,6 +1,6 @@
 using UnityEngine;
 
-public class GuardarColorLLantasGolf : MonoBehaviour {
+public class GuardarColorLlantasGolf : MonoBehaviour {
 
 public GameObject LlantaFLint0;
 public GameObject LlantaFLext0;
